@@ -10,7 +10,7 @@ using FendaNex.Forms;
 using FendaNex.UIConfig;
 using LordaVan.Tables;
 using Xunit;
-using Posts = FacebookService.Program;
+using FacebookStandIn = FacebookService.Program;
 
 public class FendaNexTests
 {
@@ -43,7 +43,7 @@ public class FendaNexTests
         probe.Start();
         string facebookUrl = "http://localhost:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
         probe.Stop();
-        Posts.Start(facebookUrl);
+        FacebookStandIn.Start(facebookUrl);
         Environment.SetEnvironmentVariable("FACEBOOK_URL", facebookUrl);
 
         var topic = new Folder { Name = "chatter", ParentFolder = new Folder { Name = "cix" } };
@@ -53,13 +53,13 @@ public class FendaNexTests
         var loginUrl = (Uri)typeof(ShareToFacebook).GetField("_loginUrl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
 
         Navigated(form, loginUrl);
-        Assert.Empty(Posts.Posts);
+        Assert.Empty(FacebookStandIn.Posts);
 
         var login = (HttpWebRequest)WebRequest.Create(loginUrl);
         login.AllowAutoRedirect = false;
         using (var redirect = login.GetResponse())
             Navigated(form, new Uri(redirect.Headers["Location"]));
-        var post = Assert.Single(Posts.Posts);
+        var post = Assert.Single(FacebookStandIn.Posts);
         Assert.Equal("http://forums.forumhost.example/secure/thread.aspx?forum=cix&topic=chatter&msg=1234", post["link"]);
         Assert.Equal("First line", post["name"]);
         Assert.Equal(message.Body, post["description"]);
